@@ -1,0 +1,164 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Serialization;
+using System.IO;
+using System.Diagnostics;
+using System.Reflection;
+
+
+namespace Hols
+{
+    /// <summary>
+    /// Reads and writes the settings file. Every method is static and shares one cached MySettings.
+    /// </summary>
+    public class JsonSettings : IJsonSettings
+    {
+        /// <summary>
+        /// Default contructor
+        /// </summary>
+        public JsonSettings()
+        {
+        }
+
+        #region Hols Json Settings
+
+        // System Address of File
+        private static string HolsFile() => "C:\\Program Files (x86)\\David Zalnoto\\Hols\\HolsSettings.json";
+
+        /// <summary>
+        /// Have lists in memory
+        /// </summary>
+        private static MySettings _JsonSettings = new MySettings();
+
+        /// <summary>
+        /// Load the settings from the file - if the file missing then create one
+        /// </summary>
+        /// <returns>MySettings</returns>
+        public static MySettings LoadSettings()
+        {
+            // A missing file is written with the defaults first, so the read below always has a
+            // file to open.
+            try
+            {
+                if (!File.Exists(HolsFile()))
+                {
+                    SetDefaults();
+                }
+
+                JsonSerializer json = new JsonSerializer();
+                using (Stream readerStream = File.Open(HolsFile(), FileMode.Open))
+                using (TextReader textReader = new StreamReader(readerStream))
+                using (JsonReader jsonReader = new JsonTextReader(textReader))
+                {
+                    // Replaces the cache. If the read fails, the previous cache, or a new empty
+                    // MySettings, is returned instead.
+                    _JsonSettings = json.Deserialize<MySettings>(jsonReader);
+                }
+            }
+            catch (Exception ex)
+            {
+                // Errors are only shown to the user, and the caller still gets a settings object.
+                MessageBox.Show($"Error loading file: {HolsFile()} \r\n ({ex.Message})");
+            }
+
+            return _JsonSettings;
+        }
+
+        /// <summary>
+        /// Save the Settings from the main list of filtered Settings
+        /// </summary>
+        /// <param name="pMySettings"></param>
+        public static void SaveSettings(MySettings pMySettings)
+        {
+            try
+            {
+                JsonSerializer json = new JsonSerializer();
+                // FileMode.Create truncates any existing file before the new content is written.
+                using (Stream writeStream = new FileStream(HolsFile(), FileMode.Create, FileAccess.Write, FileShare.Write))
+                using (StreamWriter textWriter = new StreamWriter(writeStream))
+                using (JsonWriter jsonWriter = new JsonTextWriter(textWriter))
+                {
+                    json.Serialize(jsonWriter, pMySettings);
+                }
+            }
+            catch (Exception ex)
+            {
+                // A failed save leaves the in-memory settings unchanged and is reported only in a
+                // message box.
+                MessageBox.Show($"Error Saving file: {HolsFile()} ({ex.Message})");
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Create Json Settings
+        /// </summary>
+        public static void SetDefaults()
+        {
+            // The folder may not exist on first run, and opening the file for writing would fail
+            // without it.
+            string dir = System.IO.Path.GetDirectoryName(HolsFile());
+            bool exists = System.IO.Directory.Exists(dir);
+            if (!exists)
+            {
+                Directory.CreateDirectory(dir);
+            }
+
+            MySettings ss = new MySettings();
+            JsonHols jh = new JsonHols();
+
+            // Stored in the current culture's format, which is the same format Convert.ToDateTime
+            // reads back.
+            jh.When = DateTime.Now.ToString();
+            jh.Name = "First Name";
+            jh.Description = "Time Till First Hols";
+            // Pictures are looked for beside the running executable.
+            jh.Picture = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\First-Hols.bmp";
+            ss.Screen.Add(jh);
+
+            jh = new JsonHols();
+            jh.When = FrmHols.DadDate;
+            jh.Name = "David Zalnoto";
+            jh.Description = "Time since Dad passed away";
+            jh.Picture = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Dad.BMP";
+            ss.Screen.Add(jh);
+
+            ss.Width = 600;
+            ss.Height = 600;
+            ss.Left = 1;
+            ss.Top = 1;
+
+            // Writes straight to disk. The caller has to reload to see these values.
+            SaveSettings(ss);
+        }
+
+        /// <summary>
+        /// Settings File Open
+        /// </summary>
+        public static void OpenSettingsFile()
+        {
+            Open(HolsFile());
+        }
+
+        /// <summary>
+        /// Open File
+        /// </summary>
+        /// <param name="FileName"></param>
+        private static void Open(string FileName)
+        {
+            try
+            {
+                // Opens the file with its associated program. If there is no association or the
+                // start fails, Notepad is used.
+                Process.Start(FileName);
+            }
+            catch
+            {
+                Process.Start("notepad.exe", FileName);
+            }
+        }
+    }
+}

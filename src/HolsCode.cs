@@ -1,0 +1,269 @@
+using System;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Timers;
+using Newtonsoft.Json.Serialization;
+
+namespace Hols
+{
+    /// <summary>
+    /// Hols Code
+    /// </summary>
+    public class HolsCode : Avl
+    {
+        /// <summary>
+        /// Default contructor
+        /// </summary>
+        public HolsCode()
+        {
+        }
+
+        /// <summary>
+        /// Hols Avl
+        /// </summary>
+        public bool LocalMasterCheck()
+        {
+            // Always reports true; the instance holds no state to check.
+            return true;
+        }
+
+        /// <summary>
+        /// Gets Hols text
+        /// </summary>
+        /// <param name="Date">Hols Date</param>
+        /// <param name="Name">Hols Name</param>
+        /// <param name="Description">Hols Description</param>
+        /// <returns></returns>
+        public static string GetText(DateTime Date, string Name, string Description)
+        {
+            // Gets Hols Text
+            return
+               Name
+             + " "
+             + Description
+             + " "
+             + TimeBetweenToString(Date, DateTime.Now, false, true);
+        }
+
+        /// <summary>
+        /// Gets the days between dates
+        /// </summary>
+        /// <param name="DateFrom">Hols Date From</param>
+        /// <param name="DateTo">Hols Date To</param>
+        /// <returns></returns>
+        public static int Days(DateTime DateFrom, DateTime DateTo)
+        {
+            // A negative result when DateFrom is after DateTo.
+            System.TimeSpan c = DateTo - DateFrom;
+            // Whole days only. Days stay negative if DateTo is earlier.
+            return c.Days;
+        }
+
+        /// <summary>
+        /// Gets the hours between dates
+        /// </summary>
+        /// <param name="DateFrom">Hols Date From</param>
+        /// <param name="DateTo">Hols Date To</param>
+        /// <returns></returns>
+        public static int Hours(DateTime DateFrom, DateTime DateTo)
+        {
+            System.TimeSpan c = DateTo - DateFrom;
+            // Only the hour part, 0 to 23 (negative for a past span), not the total hours.
+            return c.Hours;
+        }
+
+        /// <summary>
+        /// Gets the minutes between dates
+        /// </summary>
+        /// <param name="DateFrom">Hols Date From</param>
+        /// <param name="DateTo">Hols Date To</param>
+        /// <returns></returns>
+        public static int Minutes(DateTime DateFrom, DateTime DateTo)
+        {
+            System.TimeSpan c = DateTo - DateFrom;
+            // Only the minute part, 0 to 59 (negative for a past span).
+            return c.Minutes;
+        }
+
+        /// <summary>
+        /// Gets the seconds between dates
+        /// </summary>
+        /// <param name="DateFrom">Hols Date From</param>
+        /// <param name="DateTo">Hols Date To</param>
+        /// <returns></returns>
+        public static int Seconds(DateTime DateFrom, DateTime DateTo)
+        {
+            System.TimeSpan c = DateTo - DateFrom;
+            // Only the second part, 0 to 59 (negative for a past span).
+            return c.Seconds;
+        }
+
+        /// <summary>
+        /// Gets return time as text
+        /// </summary>
+        /// <param name="DateFrom">Hols Date From</param>
+        /// <param name="DateTo">Hols Date To</param>
+        /// <param name="Show">Hols Show Trailing Zeros</param>
+        /// <param name="Secs">Hols Show Seconds</param>
+        /// <returns></returns>
+        public static string TimeBetweenToString(DateTime DateFrom, DateTime DateTo, bool Show, bool Secs)
+        {
+            int mins;
+            int hours;
+            int days;
+            int months;
+            int years;
+            int IDays;
+            int result;
+
+            // Each part below is worked out on its own from the same two dates, so the parts do
+            // not carry into one another.
+            mins = Minutes(DateFrom, DateTo);
+            // Counts the minutes left in the hour. For example, a 15-minute part gives 45.
+            mins = (60 - mins);
+            hours = Hours(DateFrom, DateTo);
+            // Counts the hours left in the day. For example, a 5-hour part gives 23 - 5 = 18.
+            hours = (24 - hours) - 1;
+
+            days = Days(DateFrom, DateTo);
+            result = DaysInMonth(DateTo.Month, DateTo.Year);
+
+            // For example, 31 days in the month, days = 10 and day 5 give (31 - 10 + 1) - 6 = 16.
+            IDays = ((result - days) + 1) - (DateTo.Day + 1);
+
+            // ((IDays - 1) - IDays) is always -1, so the last term is (-2) / 2 = -1 and months
+            // comes to 12 - DateTo.Month.
+            months = ((12 - DateTo.Month) - 1) - ((((IDays - 1) - IDays) - 1) / 2);
+            // The term here is (-1) / 2, which C# truncates to 0, so years is just the difference
+            // of the two calendar years.
+            years = DateTo.Year - DateFrom.Year + (((IDays - 1) - IDays) / 2);
+
+            string s = "";
+
+            // When Show is false, zero parts are left out. When it is true, every part is printed
+            // padded to two digits.
+            if (!Show && years > 0) s = years + " year ";
+            else if (Show) s = LeadingZero(years) + " years ";
+
+            if (!Show && months > 0) s += months + " month";
+            else if (Show) s += LeadingZero(months) + " months ";
+
+            if (!Show && days > 0) s += days + " day";
+            else if (Show) s += LeadingZero(days) + " days ";
+
+            if (!Show && hours > 0) s += hours + " hr ";
+            else if (Show) s += LeadingZero(hours) + " hours ";
+
+
+            if (!Show && mins > 0) s += mins + "min";
+            else if (Show) s += LeadingZero(mins) + " mins ";
+
+            if (Secs)
+            {
+                // Seconds are printed only when the minute count above is positive, not when the
+                // seconds are.
+                if (!Show && mins > 0) s += Seconds(DateFrom, DateTo) + " secs";
+                else if (Show) s += LeadingZero(Seconds(DateFrom, DateTo)) + " secs ";
+            }
+
+            return s;
+        }
+
+        /// <summary>
+        /// Days in Month
+        /// </summary>
+        /// <param name="Month">A Month</param>
+        /// <param name="Year">A Year</param>
+        /// <returns></returns>
+        public static int DaysInMonth(int Month, int Year)
+        {
+            int result;
+            // 28 is the fallback for February and for every month not listed below, including
+            // months 4, 6, 9 and 11.
+            result = 28;
+            switch (Month)
+            {
+                case 1:
+                    result = 31;
+                    break;
+
+                case 3:
+                    result = 31;
+                    break;
+
+                case 5:
+                    result = 31;
+                    break;
+
+                case 7:
+                    result = 31;
+                    break;
+
+                case 8:
+                    result = 31;
+                    break;
+
+                case 10:
+                    result = 31;
+                    break;
+
+                case 12:
+                    result = 31;
+                    break;
+            }
+
+            // Only February is raised, to 29, and only when IsLeapYear is true.
+            if (IsLeapYear(Year))
+            {
+                switch (Month)
+                {
+                    case 2:
+                        result = 29;
+                        break;
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Is Leap Year
+        /// </summary>
+        /// <param name="Year">A Year</param>
+        /// <returns></returns>
+        public static bool IsLeapYear(int Year)
+        {
+            bool result;
+            // Integer division makes both sides equal only when Year is a multiple of 4. For
+            // example, 2024 gives 506 and 506, and 2023 gives 505 and 506. Century years such as
+            // 1900 also pass.
+            result = (Year / 4) == ((Year + 3) / 4);
+            return result;
+        }
+
+        /// <summary>
+        /// Leading Zero
+        /// </summary>
+        /// <param name="InNumber">Number in</param>
+        /// <returns>Number out with a leading 0 if it's only 1 char</returns>
+        public static string LeadingZero(int InNumber)
+        {
+
+            string result;
+            // Any value under 10, including a negative one, gets a "0" prefix. For example, 7
+            // gives "07" and -3 gives "0-3".
+            if (InNumber < 10)
+            {
+                result = ("0" + Convert.ToString(InNumber));
+            }
+            else
+            {
+                result = Convert.ToString(InNumber);
+            }
+
+            return result;
+        }
+    }
+}
