@@ -12,9 +12,9 @@ using System.Reflection;
 namespace Hols
 {
     /// <summary>
-    /// Reads and writes the settings file. Every method is static and shares one cached MySettings.
+    /// Reads and writes the settings file. Every method is static.
     /// </summary>
-    public class JsonSettings : IJsonSettings
+    public partial class JsonSettings : IJsonSettings
     {
         /// <summary>
         /// Default contructor
@@ -26,46 +26,7 @@ namespace Hols
         #region Hols Json Settings
 
         // System Address of File
-        private static string HolsFile() => "C:\\Program Files (x86)\\David Zalnoto\\Hols\\HolsSettings.json";
-
-        /// <summary>
-        /// Have lists in memory
-        /// </summary>
-        private static MySettings _JsonSettings = new MySettings();
-
-        /// <summary>
-        /// Load the settings from the file - if the file missing then create one
-        /// </summary>
-        /// <returns>MySettings</returns>
-        public static MySettings LoadSettings()
-        {
-            // A missing file is written with the defaults first, so the read below always has a
-            // file to open.
-            try
-            {
-                if (!File.Exists(HolsFile()))
-                {
-                    SetDefaults();
-                }
-
-                JsonSerializer json = new JsonSerializer();
-                using (Stream readerStream = File.Open(HolsFile(), FileMode.Open))
-                using (TextReader textReader = new StreamReader(readerStream))
-                using (JsonReader jsonReader = new JsonTextReader(textReader))
-                {
-                    // Replaces the cache. If the read fails, the previous cache, or a new empty
-                    // MySettings, is returned instead.
-                    _JsonSettings = json.Deserialize<MySettings>(jsonReader);
-                }
-            }
-            catch (Exception ex)
-            {
-                // Errors are only shown to the user, and the caller still gets a settings object.
-                MessageBox.Show($"Error loading file: {HolsFile()} \r\n ({ex.Message})");
-            }
-
-            return _JsonSettings;
-        }
+        private static string HolsFile() => Defaults.SettingsFile;
 
         /// <summary>
         /// Save the Settings from the main list of filtered Settings

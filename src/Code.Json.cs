@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -30,5 +31,18 @@ namespace Hols
         public string Name { get => _Name; set => _Name = value; }
         public string Description { get => _Description; set => _Description = value; }
         public string Picture { get => _Picture; set => _Picture = value; }
+    }
+
+    /// <summary>
+    /// The settings file: the entry shown, the window's size and place, and the entries.
+    /// </summary>
+    public class MySettings
+    {
+        public int ScreenToShow { get; set; }
+        public int Width { get; set; }
+        public int Height { get; set; }
+        public int Left { get; set; }
+        public int Top { get; set; }
+        public List<JsonHols> Screen { get; set; } = new List<JsonHols>();
     }
 }

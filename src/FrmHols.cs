@@ -12,12 +12,12 @@ namespace Hols
     /// </summary>
     public partial class FrmHols : Form
     {
+        public static string DadDate = "16/12/2017 07:25:00";
         /// <summary>
         /// Loaded when the type is first used, before any form exists, so a load error message
         /// appears before the window does.
         /// </summary>
         public static MySettings Settings = JsonSettings.LoadSettings();
-        public static string DadDate = "16/12/2017 07:25:00";
 
         /// <summary>
         /// Load Options for the Hols form
@@ -76,7 +76,7 @@ namespace Hols
             {
                 case 'S':
                 case 's':
-                    ShowSettingsScreen();
+                    ShowSettingsScreen(new FrmSettings());
                     break;
 
                 case 'P':
@@ -129,7 +129,7 @@ namespace Hols
         /// <param name="e"></param>
         private void OptionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ShowSettingsScreen();
+            ShowSettingsScreen(new FrmOptions());
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace Hols
         /// <param name="e"></param>
         private void ToolBarSettings_Click(object sender, EventArgs e)
         {
-            ShowSettingsScreen();
+            ShowSettingsScreen(new FrmOptions());
         }
 
         /// <summary>
@@ -291,7 +291,7 @@ namespace Hols
         /// <param name="e"></param>
         private void ChangeSettingsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            ShowSettingsScreen();
+            ShowSettingsScreen(new FrmSettings());
         }
 
         /// <summary>
@@ -364,14 +364,14 @@ namespace Hols
         }
 
         /// <summary>
-        /// Shows the options Form
+        /// Shows the given settings or options Form
         /// </summary>
-        private void ShowSettingsScreen()
+        /// <param name="s">FrmOptions or FrmSettings</param>
+        private void ShowSettingsScreen(Form s)
         {
             // The timer is paused while the dialog is open. The entry may change or be removed
             // there, so the display is refreshed before it restarts.
             ChangeTimer.Enabled = false;
-            FrmSettings s = new FrmSettings();
             s.ShowDialog();
             GetSettings();
             ChangeTimer.Enabled = true;

@@ -2,7 +2,7 @@ using System;
 
 namespace Hols
 {
-	class HolsCode
+	partial class HolsCode
 	{
 		/// <summary>
 		/// Builds the multi-line message shown by Check Text. The counts are absolute, so past and

@@ -11,7 +11,7 @@ namespace Hols
     /// <summary>
     /// Hols Code
     /// </summary>
-    public class HolsCode : Avl
+    public partial class HolsCode : Avl
     {
         /// <summary>
         /// Default contructor
@@ -27,24 +27,6 @@ namespace Hols
         {
             // Always reports true; the instance holds no state to check.
             return true;
-        }
-
-        /// <summary>
-        /// Gets Hols text
-        /// </summary>
-        /// <param name="Date">Hols Date</param>
-        /// <param name="Name">Hols Name</param>
-        /// <param name="Description">Hols Description</param>
-        /// <returns></returns>
-        public static string GetText(DateTime Date, string Name, string Description)
-        {
-            // Gets Hols Text
-            return
-               Name
-             + " "
-             + Description
-             + " "
-             + TimeBetweenToString(Date, DateTime.Now, false, true);
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 
 namespace Hols
 {
-	class JsonSettings
+	partial class JsonSettings
 	{
 		public static bool CreateSettings()
 		{
@@ -22,16 +22,16 @@ namespace Hols
 					Height = 600,
 					Left = 1,
 					Top = 1,
-					Screen = new List<Screen>()
+					Screen = new List<JsonHols>()
 					{
-						new Screen()
+						new JsonHols()
 						{
 							Name = Defaults.Name,
 							Picture = Defaults.Picture1,
 							Description = Defaults.Description1,
 							When = Defaults.DateTime1
 						},
-						new Screen()
+						new JsonHols()
 						{
 							Name = Defaults.Name,
 							Picture = Defaults.Picture2,
@@ -45,13 +45,6 @@ namespace Hols
 				return true;
 			}
 			else return (false);
-		}
-
-		public static bool SetDefaults()
-		{
-			//Deletes Settings and therefore will load defaults from CreateSettings()
-			File.Delete(Defaults.SettingsFile);
-			return (true);
 		}
 
 		public static MySettings LoadSettings()
@@ -124,18 +117,6 @@ namespace Hols
 			}
 
 			return (LoadedSettings);
-		}
-
-		public static void SaveSettings(MySettings SettingsToSave)
-		{
-			//Saving settings into JsonFormat
-			File.WriteAllText(Defaults.SettingsFile, JsonConvert.SerializeObject(SettingsToSave, Formatting.Indented));
-		}
-
-		public static void OpenSettingsFile()
-		{
-			//Opens Settings File if User wants to edit it.
-			Process.Start(Defaults.SettingsFile);
 		}
 	}
 }

@@ -46,5 +46,25 @@ namespace Hols.Properties {
                 resourceCulture = value;
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap AboutScreen {
+            get {
+                object obj = ResourceManager.GetObject("AboutScreen", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon similar to (Icon).
+        /// </summary>
+        internal static System.Drawing.Icon Hols {
+            get {
+                object obj = ResourceManager.GetObject("Hols", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
     }
 }

@@ -1,6 +1,6 @@
 namespace Hols
 {
-	partial class FrmSettings
+	partial class FrmOptions
 	{
 		/// <summary>
 		/// Required designer variable.
@@ -49,7 +49,7 @@ namespace Hols
 		/// </summary>
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSettings));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmOptions));
 			this.TabPage1 = new System.Windows.Forms.TabPage();
 			this.BtnPrev = new System.Windows.Forms.Button();
 			this.PicPicture = new System.Windows.Forms.PictureBox();
@@ -321,7 +321,7 @@ namespace Hols
     "*.jpeg|All Files|*.*";
 			this.ChangePictureFileOpen.Title = "Change Picture";
 			// 
-			// FrmSettings
+			// FrmOptions
 			// 
 			this.AcceptButton = this.BtnOkay;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -338,7 +338,7 @@ namespace Hols
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
-			this.Name = "FrmSettings";
+			this.Name = "FrmOptions";
 			this.helpSettings.SetShowHelp(this, true);
 			this.ShowInTaskbar = false;
 			this.Text = "Options";

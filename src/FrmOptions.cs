@@ -8,13 +8,13 @@ using Newtonsoft.Json;
 
 namespace Hols
 {
-	public partial class FrmSettings : Form
+	public partial class FrmOptions : Form
 	{
 		/// <summary>
 		/// Settings dialog for paging through, adding, editing and deleting the shared list in
 		/// FrmHols.Settings. Edits reach that list only through ApplySettings, Add New or Delete.
 		/// </summary>
-		public FrmSettings()
+		public FrmOptions()
 		{
 			InitializeComponent();
 			// KeyPreview lets the form see keystrokes before the focused control does.
@@ -64,7 +64,7 @@ namespace Hols
 		{
 			// The new entry takes the fields as they stand on screen, and the paging index moves
 			// to it at the end of the list.
-			var newScreen = new Screen()
+			var newScreen = new JsonHols()
 			{
 				Name = TxtName.Text,
 				Picture = TxtPicture.Text,

@@ -1,0 +1,9 @@
+namespace Hols
+{
+    /// <summary>
+    /// Json Settings
+    /// </summary>
+    interface IJsonSettings
+    {
+    }
+}
