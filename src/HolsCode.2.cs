@@ -5,8 +5,9 @@ namespace Hols
 	partial class HolsCode
 	{
 		/// <summary>
-		/// Builds the multi-line message shown by Check Text. The counts are absolute, so past and
-		/// future dates give the same numbers and only SinceUntil tells them apart.
+		/// Builds the multi-line text of the main window, the D key and Check Text. The counts are
+		/// absolute, so past and future dates give the same numbers and only SinceUntil tells them
+		/// apart.
 		/// </summary>
 		public static string GetText(DateTime getWhen, string getName, string getDesc)
 		{
