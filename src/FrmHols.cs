@@ -13,6 +13,7 @@ namespace Hols
     public partial class FrmHols : Form
     {
         public static string DadDate = "16/12/2017 07:25:00";
+
         /// <summary>
         /// Loaded when the type is first used, before any form exists, so a load error message
         /// appears before the window does.
