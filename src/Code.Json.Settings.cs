@@ -81,7 +81,7 @@ namespace Hols
             ss.Screen.Add(jh);
 
             jh = new JsonHols();
-            jh.When = FrmHols.DadDate;
+            jh.When = Defaults.DateTime2;
             jh.Name = "David Zalnoto";
             jh.Description = "Time since Dad passed away";
             jh.Picture = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Dad.BMP";

@@ -19,8 +19,7 @@ namespace Hols
         }
 
         /// <summary>
-        /// When is kept as text and parsed with Convert.ToDateTime under the current culture
-        /// wherever it is used.
+        /// When is kept as text and parsed under the current culture wherever it is used.
         /// </summary>
         private string _When;
         private string _Name;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Reflection;
 
 namespace Hols
@@ -21,6 +22,7 @@ namespace Hols
         public static string Picture1 => System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\First-Hols.bmp";
         public static string Picture2 => System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Dad.BMP";
         public static string DateTime1 => DateTime.Now.ToString();
-        public static string DateTime2 => FrmHols.DadDate;
+        // DadDate is day first; it is stored in the current culture's format, as every When is.
+        public static string DateTime2 => DateTime.ParseExact(FrmHols.DadDate, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture).ToString();
     }
 }

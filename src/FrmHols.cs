@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -38,8 +39,9 @@ namespace Hols
         private void FrmHols_Resize(object sender, System.EventArgs e)
         {
             // Resize and Move fire during InitializeComponent, before the form is open. The check
-            // stops the designer size from overwriting the saved values.
-            if (Application.OpenForms["FrmHols"] is FrmHols)
+            // stops the designer size from overwriting the saved values, and a minimised size is not
+            // kept.
+            if (Application.OpenForms["FrmHols"] is FrmHols && this.WindowState != FormWindowState.Minimized)
             {
                 Settings.Height = this.Height;
                 Settings.Width = this.Width;
@@ -53,7 +55,8 @@ namespace Hols
         /// <param name="e"></param>
         private void FrmHols_Move(object sender, System.EventArgs e)
         {
-            if (Application.OpenForms["FrmHols"] is FrmHols)
+            // A minimised window's place is not kept, so the next start opens where it was shown.
+            if (Application.OpenForms["FrmHols"] is FrmHols && this.WindowState != FormWindowState.Minimized)
             {
                 Settings.Left = this.Left;
                 Settings.Top = this.Top;
@@ -92,8 +95,9 @@ namespace Hols
                 case 'D':
                 case 'd':
                     // Shows the span from the fixed date in DadDate, with no name or description.
+                    // DadDate is day first whatever the culture.
                     MessageBox.Show(
-                        HolsCode.GetText(Convert.ToDateTime(DadDate), "", "")
+                        HolsCode.GetText(DateTime.ParseExact(DadDate, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture), "", "")
                         , "Dad"
                         , MessageBoxButtons.OK
                         , MessageBoxIcon.Information);
@@ -398,14 +402,18 @@ namespace Hols
         {
             if (Second == 0)
             {
-                // Convert.ToDateTime throws if When is null or does not parse. This runs from the
-                // timer and from every refresh.
-                this.LblShow.Text = HolsCode.GetText(Convert.ToDateTime(Settings.Screen[Settings.ScreenToShow].When), Settings.Screen[Settings.ScreenToShow].Name, Settings.Screen[Settings.ScreenToShow].Description);
+                // This runs from the timer and from every refresh. A When that is null or does not
+                // parse is shown as now, as the settings dialog does, and stays as it is stored.
+                DateTime when;
+                if (!DateTime.TryParse(Settings.Screen[Settings.ScreenToShow].When, out when))
+                    when = DateTime.Now;
+                this.LblShow.Text = HolsCode.GetText(when, Settings.Screen[Settings.ScreenToShow].Name, Settings.Screen[Settings.ScreenToShow].Description);
 
+                Image shown = Picture.Image;
                 if (File.Exists(Settings.Screen[Settings.ScreenToShow].Picture))
                 {
-                    // Image.FromFile keeps the file open while the image is in use, and the
-                    // earlier image is not disposed.
+                    // Image.FromFile keeps the file open while the image is in use, so the earlier
+                    // image is disposed below once it is replaced.
                     Picture.Image = Image.FromFile(Settings.Screen[Settings.ScreenToShow].Picture);
                     Picture.SizeMode = PictureBoxSizeMode.StretchImage;
                 }
@@ -414,6 +422,9 @@ namespace Hols
                     Picture.Image = Picture.ErrorImage;
                     Picture.SizeMode = PictureBoxSizeMode.Normal;
                 }
+
+                if (shown != Picture.ErrorImage)
+                    shown?.Dispose();
             }
 
             // Updated every tick, whatever the second value.

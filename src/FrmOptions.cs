@@ -141,7 +141,11 @@ namespace Hols
 		{
 			// The index is zero-based, so index 0 of 3 shows as "Page 1 of 3".
 			this.TabPage1.Text = string.Concat("Page ", (FrmHols.Settings.ScreenToShow + 1).ToString(), " of ", FrmHols.Settings.Screen.Count.ToString());
-			this.DateTime.Value = Convert.ToDateTime(FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].When);
+			// A When that does not parse is shown as now, as in the main window.
+			System.DateTime when;
+			if (!System.DateTime.TryParse(FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].When, out when))
+				when = System.DateTime.Now;
+			this.DateTime.Value = when;
 			this.TxtName.Text = FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Name;
 			this.TxtDesc.Text = FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Description;
 			this.TxtPicture.Text = FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Picture;
@@ -166,8 +170,7 @@ namespace Hols
 
 		private void ApplySettings()
 		{
-			// When is stored with the current culture's format, which Convert.ToDateTime in
-			// LoadSettings reads back.
+			// When is stored with the current culture's format, which LoadSettings reads back.
 			FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].When = Convert.ToString(this.DateTime.Value);
 			FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Name = this.TxtName.Text;
 			FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Picture = this.TxtPicture.Text;
@@ -177,9 +180,11 @@ namespace Hols
 
 		private void LoadPicture()
 		{
+			Image shown = PicPicture.Image;
 			if (File.Exists(TxtPicture.Text))
 			{
-				// Image.FromFile keeps the file open until the image is disposed.
+				// Image.FromFile keeps the file open until the image is disposed, so the earlier
+				// image is disposed below once it is replaced.
 				PicPicture.Image = Image.FromFile(TxtPicture.Text);
 				PicPicture.SizeMode = PictureBoxSizeMode.StretchImage; ;
 			}
@@ -188,6 +193,8 @@ namespace Hols
 				PicPicture.Image = PicPicture.ErrorImage;
 				PicPicture.SizeMode = PictureBoxSizeMode.Normal; ;
 			}
+			if (shown != PicPicture.ErrorImage)
+				shown?.Dispose();
 		}
 	}
 }

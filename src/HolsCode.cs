@@ -97,30 +97,20 @@ namespace Hols
             int days;
             int months;
             int years;
-            int IDays;
-            int result;
 
-            // Each part below is worked out on its own from the same two dates, so the parts do
-            // not carry into one another.
+            // The span is split into whole years and months, then the days, hours and minutes
+            // left over. The minutes and hours are the parts of the span itself.
             mins = Minutes(DateFrom, DateTo);
-            // Counts the minutes left in the hour. For example, a 15-minute part gives 45.
-            mins = (60 - mins);
             hours = Hours(DateFrom, DateTo);
-            // Counts the hours left in the day. For example, a 5-hour part gives 23 - 5 = 18.
-            hours = (24 - hours) - 1;
 
-            days = Days(DateFrom, DateTo);
-            result = DaysInMonth(DateTo.Month, DateTo.Year);
+            // The whole months in the span, negative when DateTo is earlier.
+            months = ((DateTo.Year - DateFrom.Year) * 12) + DateTo.Month - DateFrom.Month;
+            if (months > 0 && DateFrom.AddMonths(months) > DateTo) months--;
+            if (months < 0 && DateFrom.AddMonths(months) < DateTo) months++;
 
-            // For example, 31 days in the month, days = 10 and day 5 give (31 - 10 + 1) - 6 = 16.
-            IDays = ((result - days) + 1) - (DateTo.Day + 1);
-
-            // ((IDays - 1) - IDays) is always -1, so the last term is (-2) / 2 = -1 and months
-            // comes to 12 - DateTo.Month.
-            months = ((12 - DateTo.Month) - 1) - ((((IDays - 1) - IDays) - 1) / 2);
-            // The term here is (-1) / 2, which C# truncates to 0, so years is just the difference
-            // of the two calendar years.
-            years = DateTo.Year - DateFrom.Year + (((IDays - 1) - IDays) / 2);
+            years = months / 12;
+            months = months % 12;
+            days = Days(DateFrom.AddMonths((years * 12) + months), DateTo);
 
             string s = "";
 
@@ -162,8 +152,7 @@ namespace Hols
         public static int DaysInMonth(int Month, int Year)
         {
             int result;
-            // 28 is the fallback for February and for every month not listed below, including
-            // months 4, 6, 9 and 11.
+            // 28 is the fallback for February.
             result = 28;
             switch (Month)
             {
@@ -173,6 +162,13 @@ namespace Hols
 
                 case 3:
                     result = 31;
+                    break;
+
+                case 4:
+                case 6:
+                case 9:
+                case 11:
+                    result = 30;
                     break;
 
                 case 5:
@@ -218,10 +214,8 @@ namespace Hols
         public static bool IsLeapYear(int Year)
         {
             bool result;
-            // Integer division makes both sides equal only when Year is a multiple of 4. For
-            // example, 2024 gives 506 and 506, and 2023 gives 505 and 506. Century years such as
-            // 1900 also pass.
-            result = (Year / 4) == ((Year + 3) / 4);
+            // Century years such as 1900 are leap years only when they divide by 400.
+            result = DateTime.IsLeapYear(Year);
             return result;
         }
 

@@ -53,9 +53,10 @@ namespace Hols
 			//Deleting settings if unloadable
 			try
 			{
-				// A trial parse; if the file cannot be parsed it is replaced with defaults before
-				// the real read below.
-				var x = JsonConvert.DeserializeObject<MySettings>(File.ReadAllText(Defaults.SettingsFile));
+				// A trial parse; if the file cannot be parsed, or is empty or null, it is replaced
+				// with defaults before the real read below.
+				var x = JsonConvert.DeserializeObject<MySettings>(File.ReadAllText(Defaults.SettingsFile))
+					?? throw new JsonSerializationException("The settings file holds no settings.");
 			}
 			catch
 			{

@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -46,6 +48,46 @@ namespace Hols.Tests
             typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { new KeyPressEventArgs('n') });
             Assert.Equal(0, FrmHols.Settings.ScreenToShow);
+        }
+
+        [Fact]
+        public void ARefreshDisposesThePictureItReplaces()
+        {
+            string png = Path.Combine(Path.GetTempPath(), "hols-tests.png");
+            using (Bitmap bitmap = new Bitmap(2, 2)) bitmap.Save(png);
+            FrmHols.Settings.Screen[1].Picture = png;
+            TempSettings.Click(form, "ToolbarNext");
+            Image first = TempSettings.Get<PictureBox>(form, "Picture").Image;
+            TempSettings.Click(form, "ToolbarNext");
+            Assert.Throws<ArgumentException>(() => first.Width);
+        }
+
+        [Fact]
+        public void AnEntryDateThatDoesNotParseIsShownAsNow()
+        {
+            FrmHols.Settings.Screen[1].When = "not a date";
+            TempSettings.Click(form, "ToolbarNext");
+            Assert.StartsWith("Yo First Name. Only 0 days", Shown);
+            Assert.Equal("not a date", FrmHols.Settings.Screen[1].When);
+        }
+
+        [Fact]
+        public void DadDateIsReadDayFirstInAMonthFirstCulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                Assert.NotNull(TempSettings.CloseDialog<Form>(() => typeof(Control)
+                    .GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { new KeyPressEventArgs('d') })));
+                TempSettings.Click(form, "SetDefaultsToolStripMenuItem");
+                Assert.Equal(new DateTime(2017, 12, 16, 7, 25, 0), Convert.ToDateTime(FrmHols.Settings.Screen[1].When));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -17,6 +17,8 @@ namespace Hols.Tests
             File.WriteAllText(TempSettings.SettingsFile, "{ not json");
             Assert.Equal(2, JsonSettings.LoadSettings().Screen.Count);
             Assert.Equal("Time Till First Hols", TempSettings.Saved().Screen[0].Description);
+            File.WriteAllText(TempSettings.SettingsFile, "");
+            Assert.Equal(2, JsonSettings.LoadSettings().Screen.Count);
         }
 
         [Fact]
@@ -35,6 +37,13 @@ namespace Hols.Tests
             Assert.StartsWith("Only 15 days until ", until);
             Assert.Contains("That is 2 weeks and 1 day.", until);
             Assert.EndsWith("\nSoon.", until);
+        }
+
+        [Fact]
+        public void TimeBetweenToStringSplitsTheSpanIntoYearsMonthsDaysHoursAndMinutes()
+        {
+            Assert.Equal("01 years 02 months 05 days 05 hours 20 mins ",
+                HolsCode.TimeBetweenToString(new DateTime(2020, 1, 10, 8, 0, 0), new DateTime(2021, 3, 15, 13, 20, 0), true, false));
         }
     }
 }
