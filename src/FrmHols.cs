@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -95,9 +94,10 @@ namespace Hols
                 case 'D':
                 case 'd':
                     // Shows the span from the fixed date in DadDate, with no name or description.
-                    // DadDate is day first whatever the culture.
+                    // DadDate is day first whatever the culture, so it is read through
+                    // Defaults.DateTime2.
                     MessageBox.Show(
-                        HolsCode.GetText(DateTime.ParseExact(DadDate, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture), "", "")
+                        HolsCode.GetText(Convert.ToDateTime(Defaults.DateTime2), "", "")
                         , "Dad"
                         , MessageBoxButtons.OK
                         , MessageBoxIcon.Information);
