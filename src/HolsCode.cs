@@ -108,9 +108,9 @@ namespace Hols
             if (months > 0 && DateFrom.AddMonths(months) > DateTo) months--;
             if (months < 0 && DateFrom.AddMonths(months) < DateTo) months++;
 
+            days = Days(DateFrom.AddMonths(months), DateTo);
             years = months / 12;
             months = months % 12;
-            days = Days(DateFrom.AddMonths((years * 12) + months), DateTo);
 
             string s = "";
 
