@@ -272,7 +272,7 @@ namespace Hols
             // 
             this.ChangeTimer.Enabled = true;
             this.ChangeTimer.Interval = 1000;
-            this.ChangeTimer.Tick += new System.EventHandler(this.ChangeTimer_Click);
+            this.ChangeTimer.Tick += new System.EventHandler(this.ChangeTimer_Tick);
             // 
             // StatusBarBottom
             // 
@@ -343,7 +343,7 @@ namespace Hols
             this.ToolbarOptions.Size = new System.Drawing.Size(23, 22);
             this.ToolbarOptions.Text = "ToolbarOptions";
             this.ToolbarOptions.ToolTipText = "Options";
-            this.ToolbarOptions.Click += new System.EventHandler(this.ToolBarSettings_Click);
+            this.ToolbarOptions.Click += new System.EventHandler(this.ToolbarOptions_Click);
             // 
             // ToolbarResetSize
             // 

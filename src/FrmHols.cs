@@ -153,7 +153,7 @@ namespace Hols
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ChangeTimer_Click(object sender, EventArgs e)
+        private void ChangeTimer_Tick(object sender, EventArgs e)
         {
             // The full text and picture are rebuilt only when the second is 0. Other ticks update
             // only the status bar.
@@ -181,11 +181,11 @@ namespace Hols
         }
 
         /// <summary>
-        /// Toolbar Settings screen button
+        /// Toolbar Options screen button
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ToolBarSettings_Click(object sender, EventArgs e)
+        private void ToolbarOptions_Click(object sender, EventArgs e)
         {
             ShowSettingsScreen(new FrmOptions());
         }

@@ -342,7 +342,7 @@ namespace Hols
 			this.helpSettings.SetShowHelp(this, true);
 			this.ShowInTaskbar = false;
 			this.Text = "Options";
-			this.Load += new System.EventHandler(this.FrmSettings_Load);
+			this.Load += new System.EventHandler(this.FrmOptions_Load);
 			this.TabPage1.ResumeLayout(false);
 			this.TabPage1.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.PicPicture)).EndInit();

@@ -21,7 +21,7 @@ namespace Hols
 			this.KeyPreview = true;
 		}
 
-		private void FrmSettings_Load(object sender, System.EventArgs e)
+		private void FrmOptions_Load(object sender, System.EventArgs e)
 		{
 			LoadSettings();
 		}

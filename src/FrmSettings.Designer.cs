@@ -175,7 +175,7 @@ namespace Hols
             this.AddTimeToolStripMenuItem.Name = "AddTimeToolStripMenuItem";
             this.AddTimeToolStripMenuItem.Size = new System.Drawing.Size(147, 22);
             this.AddTimeToolStripMenuItem.Text = "add time";
-            this.AddTimeToolStripMenuItem.Click += new System.EventHandler(this.DeleteThisTimeToolStripMenuItem_Click);
+            this.AddTimeToolStripMenuItem.Click += new System.EventHandler(this.AddTimeToolStripMenuItem_Click);
             // 
             // DeleteTimeToolStripMenuItem
             // 

@@ -151,10 +151,9 @@ namespace Hols
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void DeleteThisTimeToolStripMenuItem_Click(object sender, EventArgs e)
+        private void AddTimeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Wired to the "add time" menu item. The new entry is empty, then selected, then given
-            // the current field values and saved.
+            // The new entry is empty, then selected, then given the current field values and saved.
             JsonHols JsonHols = new JsonHols();
             FrmHols.Settings.Screen.Add(JsonHols);
             FrmHols.Settings.ScreenToShow = FrmHols.Settings.Screen.Count - 1;

@@ -18,7 +18,7 @@ namespace Hols
 			myText = myText + "Only " + TotalDays(getWhen).ToString() + " " + DayString(getWhen) + " " + SinceUntil(getWhen) + " " +
 				getWhen.Date.ToLongDateString() + " at " + getWhen.Hour.ToString("00") + ":" + getWhen.Minute.ToString("00") + ".";
 			myText = myText + "\n" + "That is " + TotalWeeks(getWhen).ToString() + " " + WeekString(getWhen) + " and " + SingleDays(getWhen).ToString()
-				+ " " + DayString2(getWhen) + ".";
+				+ " " + SingleDaysString(getWhen) + ".";
 			myText = myText + "\n" + "That is " + TotalMinutes(getWhen).ToString() + " " + TotalMinutesString(getWhen) +
 				" or " + TotalHours(getWhen).ToString() + " " + TotalHoursString(getWhen) + " and " + SingleMinutes(getWhen).ToString() + " " +
 				SingleMinutesString(getWhen) + ".";
@@ -48,7 +48,7 @@ namespace Hols
 				return "days";
 		}
 
-		public static string DayString2(DateTime getWhen)
+		public static string SingleDaysString(DateTime getWhen)
 		{
 			if (SingleDays(getWhen) == 1)
 				return "day";
