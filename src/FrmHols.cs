@@ -144,8 +144,7 @@ namespace Hols
         /// <param name="e"></param>
         private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmAbout a = new FrmAbout();
-            a.ShowDialog();
+            new FrmAbout().ShowDialog();
         }
 
         /// <summary>
@@ -227,8 +226,7 @@ namespace Hols
         /// <param name="e"></param>
         private void ToolBarAbout_Click(object sender, EventArgs e)
         {
-            FrmAbout a = new FrmAbout();
-            a.ShowDialog();
+            new FrmAbout().ShowDialog();
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace Hols
 		{
 			// The dialog is cleared first so a cancelled pick of a fresh entry returns an empty
 			// name rather than a stale one.
-			ChangePictureFileOpen.FileName = null; ;
+			ChangePictureFileOpen.FileName = null;
 			if (TxtPicture.Text != null && TxtPicture.Text != "")
 			{
 				if (System.IO.Directory.Exists(Path.GetDirectoryName(TxtPicture.Text)))
@@ -186,12 +186,12 @@ namespace Hols
 				// Image.FromFile keeps the file open until the image is disposed, so the earlier
 				// image is disposed below once it is replaced.
 				PicPicture.Image = Image.FromFile(TxtPicture.Text);
-				PicPicture.SizeMode = PictureBoxSizeMode.StretchImage; ;
+				PicPicture.SizeMode = PictureBoxSizeMode.StretchImage;
 			}
 			else
 			{
 				PicPicture.Image = PicPicture.ErrorImage;
-				PicPicture.SizeMode = PictureBoxSizeMode.Normal; ;
+				PicPicture.SizeMode = PictureBoxSizeMode.Normal;
 			}
 			if (shown != PicPicture.ErrorImage)
 				shown?.Dispose();

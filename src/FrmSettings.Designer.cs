@@ -143,7 +143,6 @@ namespace Hols
             this.CmdOk.AutoSize = true;
             this.CmdOk.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.CmdOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.CmdOk.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.CmdOk.Location = new System.Drawing.Point(0, 186);
             this.CmdOk.Name = "CmdOk";
             this.CmdOk.Size = new System.Drawing.Size(585, 26);

@@ -154,8 +154,7 @@ namespace Hols
         private void AddTimeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The new entry is empty, then selected, then given the current field values and saved.
-            JsonHols JsonHols = new JsonHols();
-            FrmHols.Settings.Screen.Add(JsonHols);
+            FrmHols.Settings.Screen.Add(new JsonHols());
             FrmHols.Settings.ScreenToShow = FrmHols.Settings.Screen.Count - 1;
             cmdOptions_Click(this, e);
         }

@@ -38,9 +38,8 @@ namespace Hols
         public static int Days(DateTime DateFrom, DateTime DateTo)
         {
             // A negative result when DateFrom is after DateTo.
-            System.TimeSpan c = DateTo - DateFrom;
             // Whole days only. Days stay negative if DateTo is earlier.
-            return c.Days;
+            return (DateTo - DateFrom).Days;
         }
 
         /// <summary>
@@ -51,9 +50,8 @@ namespace Hols
         /// <returns></returns>
         public static int Hours(DateTime DateFrom, DateTime DateTo)
         {
-            System.TimeSpan c = DateTo - DateFrom;
             // Only the hour part, 0 to 23 (negative for a past span), not the total hours.
-            return c.Hours;
+            return (DateTo - DateFrom).Hours;
         }
 
         /// <summary>
@@ -64,9 +62,8 @@ namespace Hols
         /// <returns></returns>
         public static int Minutes(DateTime DateFrom, DateTime DateTo)
         {
-            System.TimeSpan c = DateTo - DateFrom;
             // Only the minute part, 0 to 59 (negative for a past span).
-            return c.Minutes;
+            return (DateTo - DateFrom).Minutes;
         }
 
         /// <summary>
@@ -77,9 +74,8 @@ namespace Hols
         /// <returns></returns>
         public static int Seconds(DateTime DateFrom, DateTime DateTo)
         {
-            System.TimeSpan c = DateTo - DateFrom;
             // Only the second part, 0 to 59 (negative for a past span).
-            return c.Seconds;
+            return (DateTo - DateFrom).Seconds;
         }
 
         /// <summary>
@@ -213,10 +209,8 @@ namespace Hols
         /// <returns></returns>
         public static bool IsLeapYear(int Year)
         {
-            bool result;
             // Century years such as 1900 are leap years only when they divide by 400.
-            result = DateTime.IsLeapYear(Year);
-            return result;
+            return DateTime.IsLeapYear(Year);
         }
 
         /// <summary>
