@@ -73,18 +73,18 @@ namespace Hols
 
             // Stored in the current culture's format, which is the same format Convert.ToDateTime
             // reads back.
-            jh.When = DateTime.Now.ToString();
-            jh.Name = "First Name";
-            jh.Description = "Time Till First Hols";
+            jh.When = Defaults.DateTime1;
+            jh.Name = Defaults.Name;
+            jh.Description = Defaults.Description1;
             // Pictures are looked for beside the running executable.
-            jh.Picture = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\First-Hols.bmp";
+            jh.Picture = Defaults.Picture1;
             ss.Screen.Add(jh);
 
             jh = new JsonHols();
             jh.When = Defaults.DateTime2;
             jh.Name = "David Zalnoto";
-            jh.Description = "Time since Dad passed away";
-            jh.Picture = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Dad.BMP";
+            jh.Description = Defaults.Description2;
+            jh.Picture = Defaults.Picture2;
             ss.Screen.Add(jh);
 
             ss.Width = 600;
