@@ -68,11 +68,11 @@ namespace Hols
 		{
 			// The current time is cut to whole minutes so the total does not shift with the
 			// seconds.
-			DateTime HourToday = DateTime.Today;
-			HourToday = HourToday.AddHours(DateTime.Now.Hour);
-			HourToday = HourToday.AddMinutes(DateTime.Now.Minute);
-			HourToday = HourToday.ToUniversalTime();
-			return Math.Abs((int)HourToday.Subtract(getWhen.ToUniversalTime()).TotalMinutes);
+			DateTime myTimeNow = DateTime.Today;
+			myTimeNow = myTimeNow.AddHours(DateTime.Now.Hour);
+			myTimeNow = myTimeNow.AddMinutes(DateTime.Now.Minute);
+			myTimeNow = myTimeNow.ToUniversalTime();
+			return Math.Abs((int)myTimeNow.Subtract(getWhen.ToUniversalTime()).TotalMinutes);
 		}
 
 		public static int SingleMinutes(DateTime getWhen)
