@@ -6,7 +6,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 using System.IO;
 using System.Diagnostics;
-using System.Reflection;
 
 
 namespace Hols
@@ -76,7 +75,6 @@ namespace Hols
             jh.When = Defaults.DateTime1;
             jh.Name = Defaults.Name;
             jh.Description = Defaults.Description1;
-            // Pictures are looked for beside the running executable.
             jh.Picture = Defaults.Picture1;
             ss.Screen.Add(jh);
 
