@@ -22,7 +22,7 @@ namespace Hols
 
 		#region Windows Form Designer generated code
 		private System.Windows.Forms.TabPage TabPage1;
-		private System.Windows.Forms.DateTimePicker DateTime;
+		private System.Windows.Forms.DateTimePicker DateTimePickerWhen;
 		private System.Windows.Forms.TabControl TabControl1;
 		private System.Windows.Forms.Button BtnApply;
 		private System.Windows.Forms.Label lblDateTime;
@@ -65,7 +65,7 @@ namespace Hols
 			this.TxtName = new System.Windows.Forms.TextBox();
 			this.lblName = new System.Windows.Forms.Label();
 			this.lblDateTime = new System.Windows.Forms.Label();
-			this.DateTime = new System.Windows.Forms.DateTimePicker();
+			this.DateTimePickerWhen = new System.Windows.Forms.DateTimePicker();
 			this.TabControl1 = new System.Windows.Forms.TabControl();
 			this.BtnApply = new System.Windows.Forms.Button();
 			this.BtnOkay = new System.Windows.Forms.Button();
@@ -93,7 +93,7 @@ namespace Hols
 			this.TabPage1.Controls.Add(this.TxtName);
 			this.TabPage1.Controls.Add(this.lblName);
 			this.TabPage1.Controls.Add(this.lblDateTime);
-			this.TabPage1.Controls.Add(this.DateTime);
+			this.TabPage1.Controls.Add(this.DateTimePickerWhen);
 			this.helpSettings.SetHelpString(this.TabPage1, "Change the settings");
 			this.TabPage1.Location = new System.Drawing.Point(4, 22);
 			this.TabPage1.Name = "TabPage1";
@@ -252,17 +252,17 @@ namespace Hols
 			this.lblDateTime.TabIndex = 1;
 			this.lblDateTime.Text = "Date/time:";
 			// 
-			// DateTime
+			// DateTimePickerWhen
 			// 
-			this.DateTime.CustomFormat = "dd/MMM/yyyy HH:mm";
-			this.DateTime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-			this.helpSettings.SetHelpString(this.DateTime, "Enter the date and time here");
-			this.DateTime.Location = new System.Drawing.Point(104, 16);
-			this.DateTime.Name = "DateTime";
-			this.helpSettings.SetShowHelp(this.DateTime, true);
-			this.DateTime.Size = new System.Drawing.Size(142, 20);
-			this.DateTime.TabIndex = 1;
-			this.DateTime.ValueChanged += new System.EventHandler(this.DateTime_ValueChanged);
+			this.DateTimePickerWhen.CustomFormat = "dd/MMM/yyyy HH:mm";
+			this.DateTimePickerWhen.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			this.helpSettings.SetHelpString(this.DateTimePickerWhen, "Enter the date and time here");
+			this.DateTimePickerWhen.Location = new System.Drawing.Point(104, 16);
+			this.DateTimePickerWhen.Name = "DateTimePickerWhen";
+			this.helpSettings.SetShowHelp(this.DateTimePickerWhen, true);
+			this.DateTimePickerWhen.Size = new System.Drawing.Size(142, 20);
+			this.DateTimePickerWhen.TabIndex = 1;
+			this.DateTimePickerWhen.ValueChanged += new System.EventHandler(this.DateTimePickerWhen_ValueChanged);
 			// 
 			// TabControl1
 			// 

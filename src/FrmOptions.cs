@@ -69,7 +69,7 @@ namespace Hols
 				Name = TxtName.Text,
 				Picture = TxtPicture.Text,
 				Description = TxtDesc.Text,
-				When = DateTime.Value.ToString()
+				When = DateTimePickerWhen.Value.ToString()
 			};
 			FrmHols.Settings.Screen.Add(newScreen);
 			FrmHols.Settings.ScreenToShow = FrmHols.Settings.Screen.Count - 1;
@@ -109,11 +109,11 @@ namespace Hols
 
 		private void BtnCheck_Click(object sender, System.EventArgs e)
 		{
-			MessageBox.Show(HolsCode.GetText(DateTime.Value, TxtName.Text, TxtDesc.Text),
+			MessageBox.Show(HolsCode.GetText(DateTimePickerWhen.Value, TxtName.Text, TxtDesc.Text),
 				"Check Text", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
-		private void DateTime_ValueChanged(object sender, System.EventArgs e)
+		private void DateTimePickerWhen_ValueChanged(object sender, System.EventArgs e)
 		{
 			this.BtnApply.Enabled = true;
 		}
@@ -142,10 +142,10 @@ namespace Hols
 			// The index is zero-based, so index 0 of 3 shows as "Page 1 of 3".
 			this.TabPage1.Text = string.Concat("Page ", (FrmHols.Settings.ScreenToShow + 1).ToString(), " of ", FrmHols.Settings.Screen.Count.ToString());
 			// A When that does not parse is shown as now, as in the main window.
-			System.DateTime when;
-			if (!System.DateTime.TryParse(FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].When, out when))
-				when = System.DateTime.Now;
-			this.DateTime.Value = when;
+			DateTime when;
+			if (!DateTime.TryParse(FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].When, out when))
+				when = DateTime.Now;
+			this.DateTimePickerWhen.Value = when;
 			this.TxtName.Text = FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Name;
 			this.TxtDesc.Text = FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Description;
 			this.TxtPicture.Text = FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Picture;
@@ -171,7 +171,7 @@ namespace Hols
 		private void ApplySettings()
 		{
 			// When is stored with the current culture's format, which LoadSettings reads back.
-			FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].When = Convert.ToString(this.DateTime.Value);
+			FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].When = Convert.ToString(this.DateTimePickerWhen.Value);
 			FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Name = this.TxtName.Text;
 			FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Picture = this.TxtPicture.Text;
 			FrmHols.Settings.Screen[FrmHols.Settings.ScreenToShow].Description = this.TxtDesc.Text;
