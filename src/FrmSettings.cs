@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Hols
 {
     /// <summary>
-    /// Options Form
+    /// Settings Form
     /// </summary>
     public partial class FrmSettings : Form
     {
